@@ -1,0 +1,10 @@
+using Five;
+using UnityEngine.SceneManagement;
+
+public class LevelSelectManager : SceneSingleton<LevelSelectManager>
+{
+    public void ButtonClick(int level)
+    {
+        SceneManager.LoadScene("Level" + (level + 1));
+    }
+}
