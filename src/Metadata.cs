@@ -7,7 +7,7 @@ public class Metadata : Item
     public struct Data
     {
         public float ink;
-        public Metadata.Hint[] hints;
+        public Hint[] hints;
     }
 
     [Serializable]
@@ -18,12 +18,12 @@ public class Metadata : Item
         public Vector2[] points;
     }
 
-    public Metadata.Data data;
+    public Data data;
 
     public override void Deserialize(string data)
     {
         // JsonUtility overwrites the whole struct, so fields absent from the JSON become defaults.
-        this.data = JsonUtility.FromJson<Metadata.Data>(data);
+        this.data = JsonUtility.FromJson<Data>(data);
     }
 
     public override string Serialize()
